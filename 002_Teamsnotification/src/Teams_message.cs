@@ -17,19 +17,19 @@ using FTOptix.Store;
 using FTOptix.Modbus;
 using System.Net.Http;
 using System.Text;
+using System.Threading.Tasks;
 #endregion
 
-public class Teams_message : BaseNetLogic
+public partial class Teams_message : BaseNetLogic
 {
     public Teams_message()
     {
     }
 
-    [ExportMethod]
-    public void MSTeams()
+    public async Task SendAdaptiveCardToTeamsASync()
     {
-    // Every call posts to this one fixed flow address.
-    string flowUrl = "https://default.api.powerplatform.com:443/powerautomate/automations/..............";
+    // The flow address is read from the project, like the readings below.
+    string flowUrl = (string) Project.Current.GetVariable("Model/FlowUrl").Value;
 
         // Each cast assumes the variable holds an int-compatible value; another type throws before
         // anything is posted.
@@ -59,9 +59,9 @@ public class Teams_message : BaseNetLogic
         {
             // Create web request
             var content = new StringContent(jsonPayload, Encoding.UTF8, "application/json");
-            // Result blocks the calling thread until the flow replies; a network failure surfaces
+            // The post is awaited, so no thread blocks while the flow replies; a network failure surfaces
             // as an exception here.
-            var response = client.PostAsync(flowUrl, content).Result;
+            var response = await client.PostAsync(flowUrl, content);
 
             // Display response
             Log.Info("Teams",response.StatusCode.ToString());

@@ -35,12 +35,7 @@ namespace Teams_notification
     /// Holds identifiers for object types. Other code can refer to them by name instead of
     /// repeating the raw numbers.
     /// </summary>
-    public static class ObjectTypes
+    public static partial class ObjectTypes
     {
-        /// <summary>
-        /// Node identifier of the main window object type. Code that looks the type up by this
-        /// constant depends on both numbers staying as they are.
-        /// </summary>
-        public static readonly NodeId MainWindow = new NodeId(8001, 2003);
     }
 }

@@ -5,7 +5,7 @@ using FTOptix.CoreBase;
 
 namespace Teams_notification
 {
-    public static class ObjectTypes
+    public static partial class ObjectTypes
     {
         static readonly int namespaceIndex = NamespaceMapProvider.GetNamespaceIndex("Teams_notification");
         /// <summary>
